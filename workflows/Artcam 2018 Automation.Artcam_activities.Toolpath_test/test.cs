@@ -1,0 +1,6 @@
+namespace Artcam_2018_Automation.Artcam_activities.Toolpath
+{
+    public class test : System.Activities.Activity
+    {
+    }
+}

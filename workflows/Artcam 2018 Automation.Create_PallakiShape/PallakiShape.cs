@@ -1,0 +1,6 @@
+namespace Artcam_2018_Automation.Create
+{
+    public class PallakiShape : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Artcam_2018_Automation.Rotation
+{
+    public class Left_Rotation : System.Activities.Activity
+    {
+    }
+}

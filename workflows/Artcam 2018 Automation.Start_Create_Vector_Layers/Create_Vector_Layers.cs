@@ -1,0 +1,6 @@
+namespace Artcam_2018_Automation.Start
+{
+    public class Create_Vector_Layers : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Artcam_2018_Automation.Start
+{
+    public class RectangleCreator : System.Activities.Activity
+    {
+    }
+}
